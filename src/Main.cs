@@ -8,18 +8,20 @@ namespace PingerDll
     {
         /// <summary>
         /// Static, so every Main instance shares one result; it stays null until the first
-        /// completed ping, and only a reply sets it.
+        /// ping.
         /// </summary>
         public static string ping_status; // pinginin durumunu belirler
         public static string err_mesage; // hata mesajýný belirler
+        public static string ip_address = "8.8.4.4"; // ping atilacak ip adresini belirler
 
         public void ping() // yeni ping metodu
         {
             try
             {
+                err_mesage = null; // onceki hatayi temizle
                 System.Net.NetworkInformation.Ping p = new System.Net.NetworkInformation.Ping(); // yeni ping tanýmlaýýyýorum
                 // Send blocks the caller until a reply arrives or the default timeout passes.
-                PingReply response = p.Send(System.Net.IPAddress.Parse("8.8.4.4")); // istenilen ip adresine ping atýyorum
+                PingReply response = p.Send(System.Net.IPAddress.Parse(ip_address)); // istenilen ip adresine ping atýyorum
                 if (response.Status == IPStatus.Success) // baðlantý durumu baþarýlý ise.
                 {
                     ping_status = "true"; // true gönder.
@@ -31,8 +33,7 @@ namespace PingerDll
             }
             catch (Exception ex) // eðer bir hata oluþursa
             {
-                // On an exception ping_status keeps its previous value and err_mesage is never
-                // cleared by a later success, so read both together.
+                ping_status = "false"; // false gonder
                 err_mesage = ex.Message; // hatayý gönder
             }
         }
