@@ -21,7 +21,7 @@ namespace PingerDll
                 err_mesage = null; // onceki hatayi temizle
                 System.Net.NetworkInformation.Ping p = new System.Net.NetworkInformation.Ping(); // yeni ping tanýmlaýýyýorum
                 // Send blocks the caller until a reply arrives or the default timeout passes.
-                PingReply response = p.Send(System.Net.IPAddress.Parse(ip_address)); // istenilen ip adresine ping atýyorum
+                PingReply response = p.Send(IPAddress.Parse(ip_address)); // istenilen ip adresine ping atýyorum
                 p.Dispose(); // ping nesnesini serbest birakiyorum
                 if (response.Status == IPStatus.Success) // baðlantý durumu baþarýlý ise.
                 {
